@@ -79,7 +79,7 @@ try
     foreach (var index in indexes)
         Console.WriteLine($"page {index.PageIndex} at zoom {index.ZoomLevel}");
 }
-catch (JsonException exception)
+catch (Exception exception) when (exception is JsonException or IOException)
 {
     Console.Error.WriteLine(exception.Message);
     return 1;

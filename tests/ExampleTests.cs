@@ -3,12 +3,15 @@ using Xunit;
 
 public class ExampleTests
 {
-    private static (int ExitCode, string Output, string Error) RunExample(string json)
+    private static (int ExitCode, string Output, string Error) RunExample(string? json)
     {
         var output = new DirectoryInfo(AppContext.BaseDirectory);
         var example = Path.Combine(output.Parent!.Parent!.Parent!.Parent!.FullName, "example", "bin", output.Parent.Name, output.Name, "CompanionJson.Example.dll");
         var file = Path.GetTempFileName();
-        File.WriteAllText(file, json);
+        if (json is null)
+            File.Delete(file);
+        else
+            File.WriteAllText(file, json);
 
         try
         {
@@ -35,12 +38,14 @@ public class ExampleTests
         Assert.EndsWith("{}\npage 4 at zoom 2\n", output.ReplaceLineEndings("\n"));
     }
 
-    [Fact]
-    public void Example_ExitsNonZeroWithTheReaderMessageOnInvalidJson()
+    [Theory]
+    [InlineData("""[{"pageIndex":4""", "LineNumber: 0")]
+    [InlineData(null, "Could not find file")]
+    public void Example_ExitsNonZeroWithTheMessageOnInvalidJsonOrAMissingFile(string? json, string message)
     {
-        var (exitCode, _, error) = RunExample("""[{"pageIndex":4""");
+        var (exitCode, _, error) = RunExample(json);
 
         Assert.Equal(1, exitCode);
-        Assert.Contains("LineNumber: 0", error);
+        Assert.Contains(message, error);
     }
 }
